@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using Esnaf.DataAccess;
+namespace Esnaf
+{
+    public partial class Test : Form
+    {
+        public int KayitSayisi = 0;
+        public Test()
+        {
+            InitializeComponent();
+        }
+
+        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // Loads the customer with ID 93 sorted by ID and takes the first result; an empty
+            // result throws here, before anything is drawn.
+            DaMusteri m = new DaMusteri().HepsiniGetir(93,null,null,null,"ID")[0];
+
+            Font font = new Font("Arial", 15,FontStyle.Regular);
+            Font defaultFont = new Font("Arial", 8, FontStyle.Regular);
+            Font bouldFont = new Font("Arial", 8, FontStyle.Bold);
+            SolidBrush aSolidBrush = new SolidBrush(Color.White);
+            SolidBrush defaultSolidBrush = new SolidBrush(Color.Black);
+            Pen aPen = new Pen(Color.Black);
+
+            int xGenislik = 750;
+            int yYukseklik = 30;
+            int startX = 40; //left
+
+            // Draw the rectangle
+            e.Graphics.FillRectangle(Brushes.DimGray, new Rectangle(startX, yYukseklik, xGenislik, 30));
+
+            e.Graphics.DrawString("MÜŞTERİ HESAP HAREKETLERİ", font, aSolidBrush, startX + 200, yYukseklik + 3);
+
+            e.Graphics.DrawString("Ad Soyad    : " + m.Adi, defaultFont, defaultSolidBrush, startX, yYukseklik + 35);
+            e.Graphics.DrawString("Müşteri Kod : " + m.Kod, defaultFont, defaultSolidBrush, startX + 250, yYukseklik + 35);
+            e.Graphics.DrawString("Telefon       : " + m.Telefon, defaultFont, defaultSolidBrush, startX, yYukseklik + 55);
+            e.Graphics.DrawString("Fax              : " + m.Fax, defaultFont, defaultSolidBrush, startX + 250, yYukseklik + 55);
+            e.Graphics.DrawString("Adres          : " + m.Adres, defaultFont, defaultSolidBrush, startX, yYukseklik + 75);
+
+
+            e.Graphics.DrawString("Tarih        : " + DateTime.Now.ToShortDateString(), defaultFont, defaultSolidBrush, startX + 630, yYukseklik + 35);
+            e.Graphics.DrawString("Saat                  : " + DateTime.Now.ToShortTimeString(), defaultFont, defaultSolidBrush, startX + 630, yYukseklik + 55);
+
+            e.Graphics.DrawString("Tarih", bouldFont, defaultSolidBrush, startX, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX, yYukseklik + 115, 115, yYukseklik + 115);
+
+            e.Graphics.DrawString("Saat", bouldFont, defaultSolidBrush, startX + 90, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 90, yYukseklik + 115, 180, yYukseklik + 115);
+
+            e.Graphics.DrawString("Açıklama", bouldFont, defaultSolidBrush, startX + 150, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 150, yYukseklik + 115, 500, yYukseklik + 115);
+
+            e.Graphics.DrawString("Adet", bouldFont, defaultSolidBrush, startX + 470, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 470, yYukseklik + 115, 550, yYukseklik + 115);
+
+            e.Graphics.DrawString("Fiyat", bouldFont, defaultSolidBrush, startX + 520, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 520, yYukseklik + 115, 620, yYukseklik + 115);
+
+            e.Graphics.DrawString("Borç", bouldFont, defaultSolidBrush, startX + 590, yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 590, yYukseklik + 115, 690, yYukseklik + 115);
+
+            e.Graphics.DrawString("Ödeme", bouldFont, defaultSolidBrush,startX + 660,yYukseklik + 100);
+            e.Graphics.DrawLine(aPen, startX + 660, yYukseklik + 115, 785, yYukseklik + 115);
+
+            // From here yYukseklik marks the header underline, and each row adds 5 more before its
+            // text is placed.
+            yYukseklik += 115;
+            double Borc= 0;
+            double Odeme= 0;
+            float yPos = 0;
+            int count = 0;
+            // linesPerPage is computed from the margin height but the loop never reads it; the
+            // page break comes from the count of 50 instead.
+            float linesPerPage = e.MarginBounds.Height / defaultFont.GetHeight();
+            // Every account entry is loaded with no customer filter, so the rows are not limited
+            // to the customer in the header.
+            List<DaMusteriHesap> hr = new DaMusteriHesap().HepsiniGetir(null, null, "ID");
+            // KayitSayisi is a form field, so it survives between PrintPage calls and marks where
+            // the next page resumes. It is never reset here, so a second print of the same form
+            // starts past the end.
+            while (KayitSayisi < hr.Count)
+            {
+                // The foreach always starts from the first entry of hr, not from KayitSayisi, so
+                // each new page draws the list again from the top while KayitSayisi keeps
+                // counting.
+                foreach (var item in hr)
+                {
+                    // Borc and Odeme collect running totals but are never drawn.
+                    Borc += item.Borc;
+                    Odeme += item.Odeme;
+
+                    yYukseklik += 5;
+                    // Row y is count line heights plus a yYukseklik that grows by 5 per row; for
+                    // example, the third row (count 2) sits at 2 × lineHeight + 145 + 15.
+                    yPos = count * defaultFont.GetHeight(e.Graphics) + yYukseklik;
+                    e.Graphics.DrawString(item.Tarih.ToShortDateString(), defaultFont, defaultSolidBrush, startX, yPos);
+                    e.Graphics.DrawString(item.Tarih.ToLongTimeString() , defaultFont, defaultSolidBrush, startX + 90, yPos);
+                    e.Graphics.DrawString(item.Aciklama, defaultFont, defaultSolidBrush, startX + 150, yPos);
+                    e.Graphics.DrawString(item.Adet.ToString() +" Adet", defaultFont, defaultSolidBrush, startX + 470, yPos);
+                    e.Graphics.DrawString(Public.ParaFormatla(item.BirimFiyat) + " TL", defaultFont, defaultSolidBrush, startX + 520, yPos);
+                    e.Graphics.DrawString(Public.ParaFormatla(item.BirimFiyat) + " TL", defaultFont, defaultSolidBrush, startX + 520, yPos);
+                    count++;
+                    KayitSayisi++;
+                    // After 50 rows on one page, count goes back to zero and the inner loop stops;
+                    // the outer while then runs it again on the same Graphics until KayitSayisi
+                    // reaches hr.Count.
+                    if (count == 50)
+                    {
+                        count = 0;
+                        break;
+                    }
+                }
+            }
+           
+
+            // HasMorePages asks the print engine to call this handler again for another page; when
+            // it stays false, printing ends.
+            if (KayitSayisi < hr.Count)
+                e.HasMorePages = true;
+            else
+            {
+                e.HasMorePages = false;
+                count = 0;
+            }
+        }
+        /// <summary>
+        /// Binds a one-row table with a single bool column "sec", so the grid shows one checkbox
+        /// cell.
+        /// </summary>
+        private void Test_Load(object sender, EventArgs e)
+        {
+            DataTable dd= new DataTable();
+            dd.Columns.Add("sec", typeof(bool));
+            dd.Rows.Add(false);
+
+            dataGridView1.DataSource = dd;
+
+        }
+
+        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+        }
+    }
+}
