@@ -122,7 +122,7 @@ namespace Esnaf
                 #endregion
             }
 
-            if (dbversiyon.DbVersiyon == 2)
+            if (new DaAyar().HepsiniGetirDbVersiyon()[0].DbVersiyon == 2)
             {
                 #region Veritabanı 2 den 3 e geçiş
                 Settings.VeritabaniSistem = Settings.VeritabaniMusteri;

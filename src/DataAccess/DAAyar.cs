@@ -19,7 +19,7 @@ namespace Esnaf.DataAccess
         /// Reads only ID and DbVersiyon from every Ayar row; the ID argument is not used, so the
         /// full table is always returned.
         /// </summary>
-        public List<DaAyar> HepsiniGetirDbVersiyon(int? ID)
+        public List<DaAyar> HepsiniGetirDbVersiyon(int? ID = null)
         {
             OleDbConnection MyConnection = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
             string SQL = "Select DbVersiyon,ID From Ayar";
@@ -64,7 +64,7 @@ namespace Esnaf.DataAccess
         /// Same as HepsiniGetirDbVersiyon but also fills Adi and YedeklemeKlasoru; ID is ignored
         /// here as well.
         /// </summary>
-        public List<DaAyar> HepsiniGetir(int? ID)
+        public List<DaAyar> HepsiniGetir(int? ID = null)
         {
             OleDbConnection MyConnection = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
             string SQL = "Select * From Ayar";

@@ -57,7 +57,7 @@ VALUES
         /// <returns>
         /// Kullanici listesi.
         /// </returns>
-        public List<DaKullanici> HepsiniGetir(int? ID, string KullaniciAdi, string Sifre)
+        public List<DaKullanici> HepsiniGetir(int? ID = null, string KullaniciAdi = null, string Sifre = null)
         {
             // Bağlantı açılır.
             OleDbConnection Baglanti = Yardimci.BaglantiAc(Settings.VeritabaniSistem);
