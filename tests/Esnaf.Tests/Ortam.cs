@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Esnaf;
 using Esnaf.DataAccess;
@@ -92,6 +93,24 @@ namespace Esnaf.Tests
         protected static T Bul<T>(Control kap, string ad) where T : Control
         {
             return (T)kap.Controls.Find(ad, true).Single();
+        }
+
+        /// <summary>Raises a control's own event the way user input does, e.g. OnKeyUp, OnDoubleClick or OnActivated.</summary>
+        protected static void Olay(Control kontrol, string metot, EventArgs e)
+        {
+            kontrol.GetType().GetMethod(metot, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrol, new object[] { e });
+        }
+
+        /// <summary>Types a value into a box: the text changes, then the key is released.</summary>
+        protected static void Yaz(TextBox kutu, string metin)
+        {
+            kutu.Text = metin;
+            Olay(kutu, "OnKeyUp", new KeyEventArgs(Keys.D0));
+        }
+
+        protected static bool LogVar(string metin)
+        {
+            return new DaLog().HepsiniGetir(null, null, null, null, "ID").Any(l => l.Log == metin);
         }
     }
 }
