@@ -37,9 +37,9 @@ namespace Esnaf.Tests
             new DaMusteriHesap().Ekle(new DaMusteriHesap { MusteriID = musteriID, Aciklama = aciklama, Adet = adet, BirimFiyat = fiyat, Borc = borc, Odeme = odeme, Tarih = tarih, AdetTip = "Adet", Iskonto = iskonto, NotAciklama = "" });
         }
 
-        static void StokEkle(string adi, double satisFiyat)
+        static void StokEkle(string adi, double satisFiyat, int satilanAdet = 0)
         {
-            new DaStok().Ekle(new DaStok { Adi = adi, Kod = adi, Adet = 100, SatisFiyat = satisFiyat, AdetTip = "Adet", Aciklama = "", Resim = "" });
+            new DaStok().Ekle(new DaStok { Adi = adi, Kod = adi, Adet = 100, SatisFiyat = satisFiyat, SatilanAdet = satilanAdet, AdetTip = "Adet", Aciklama = "", Resim = "" });
         }
 
         static DaStok Stok(string adi) { return new DaStok().HepsiniGetirEsittir(null, adi, null).Single(); }
@@ -156,6 +156,7 @@ namespace Esnaf.Tests
             // Choosing the stock item fills quantity 1 and its price; typing works the debt out.
             aciklama.SelectedIndex = -1;
             aciklama.SelectedIndex = 0;
+            Assert.Equal(new object[] { "Adet", "m2", "m3" }, K<ComboBox>("comboBoxAdetTip").Items.Cast<object>());
             Assert.Equal("1", K<TextBox>("textBoxMusteriHesapAdet").Text);
             Yaz(K<TextBox>("textBoxMusteriHesapAdet"), "3");
             Yaz(K<TextBox>("textBoxMusteriHesapBirimFiyat"), "2,5");
@@ -201,10 +202,7 @@ namespace Esnaf.Tests
         public void DuzenlemePaneli_KaydederVeSilinceAdetStogaDoner()
         {
             int ali = MusteriEkle("Ali Can");
-            StokEkle("Çivi", 2);
-            DaStok civi = Stok("Çivi");
-            civi.SatilanAdet = 10;
-            new DaStok().Guncelle(civi);
+            StokEkle("Çivi", 2, 10);
             HesapEkle(ali, "Çivi", 4, 2, 8, 0, new DateTime(2026, 5, 1, 9, 30, 0));
             HesapEkle(ali, "Çay", 1, 5, 5, 0, new DateTime(2026, 5, 2, 9, 30, 0));
             Ac();
@@ -238,10 +236,7 @@ namespace Esnaf.Tests
         public void SecilenleriSilmeVeOdendiIsaretleme()
         {
             int ali = MusteriEkle("Ali Can");
-            StokEkle("Çivi", 2);
-            DaStok civi = Stok("Çivi");
-            civi.SatilanAdet = 10;
-            new DaStok().Guncelle(civi);
+            StokEkle("Çivi", 2, 10);
             HesapEkle(ali, "Çivi", 4, 2, 8, 0, new DateTime(2026, 5, 1));
             HesapEkle(ali, "Çay", 2, 5, 10, 0, new DateTime(2026, 5, 2));
             HesapEkle(ali, "Kahve", 3, 20, 60, 10, new DateTime(2026, 5, 3));
@@ -298,18 +293,18 @@ namespace Esnaf.Tests
             liste.Rows[1].Cells["Seç"].Value = true;
             string klasor = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Directory.CreateDirectory(klasor);
-            var onceki = Directory.GetFiles(klasor, "*.pdf");
+            // CUPS-PDF names a file after the job's title, so a new print may overwrite an old file.
+            var onceki = Directory.GetFiles(klasor, "*.pdf").ToDictionary(d => d, File.GetLastWriteTimeUtc);
 
             K<Button>("buttonTopluListe").PerformClick();
 
             string metin = null;
-            for (int i = 0; i < 120 && metin == null; i++)
+            for (int i = 0; i < 120 && (metin == null || !metin.Contains("Veli")); i++)
             {
                 Thread.Sleep(500);
-                string yeni = Directory.GetFiles(klasor, "*.pdf").Except(onceki).FirstOrDefault();
-                if (yeni != null && new FileInfo(yeni).Length > 0)
+                string yeni = Directory.GetFiles(klasor, "*.pdf").FirstOrDefault(d => !onceki.ContainsKey(d) || onceki[d] != File.GetLastWriteTimeUtc(d));
+                if (yeni != null)
                 {
-                    Thread.Sleep(500);
                     var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + yeni + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
                     metin = pdftotext.StandardOutput.ReadToEnd();
                     pdftotext.WaitForExit();

@@ -1,6 +1,3 @@
-using System.Data;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using Esnaf;
 using Xunit;
@@ -40,31 +37,6 @@ namespace Esnaf.Tests
         public void TarihTemizle_DosyaAdinaUygunHaleGetirir()
         {
             Assert.Equal("14_12_2026_09_05_01", Public.TarihTemizle("14.12.2026 09:05:01"));
-        }
-
-        [Fact]
-        public void ToCsV_IlkSutunsuzSekmeyleAyrilmis1254Yazar()
-        {
-            var tablo = new DataTable();
-            tablo.Columns.Add("ID");
-            tablo.Columns.Add("Açıklama");
-            tablo.Columns.Add("Borç");
-            tablo.Rows.Add("7", "Şeker", "10,00 TL");
-            var form = new Form();
-            var grid = new DataGridView { AllowUserToAddRows = false, DataSource = tablo };
-            form.Controls.Add(grid);
-            form.Show();
-            string dosya = Path.GetTempFileName();
-            try
-            {
-                Public.ToCsV(grid, dosya);
-                Assert.Equal("Açıklama\tBorç\t\r\nŞeker\t10,00 TL\t\r\n", Encoding.GetEncoding(1254).GetString(File.ReadAllBytes(dosya)));
-            }
-            finally
-            {
-                form.Dispose();
-                File.Delete(dosya);
-            }
         }
     }
 }

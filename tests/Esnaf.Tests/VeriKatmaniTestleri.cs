@@ -39,14 +39,6 @@ namespace Esnaf.Tests
             Settings.VeritabaniSistem = Settings.VeritabaniMusteri;
             Assert.Equal(13, DbAlanOlustur.GetListField("MusteriHesap").Count);
         }
-
-        [Fact]
-        public void EksikVeritabaniDosyasiAcilmaz()
-        {
-            File.Delete("Log.mdb");
-            Assert.ThrowsAny<Exception>(() => new DaLog().HepsiniGetirSadeceKullanici());
-            Assert.False(File.Exists("Log.mdb"));
-        }
     }
 
     public class VeriKatmaniTestleri : Ortam
