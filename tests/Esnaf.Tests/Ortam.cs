@@ -46,7 +46,7 @@ namespace Esnaf.Tests
         }
 
         /// <summary>
-        /// Runs islem, from a WinForms timer, on the first modal form of type T that opens (a
+        /// Runs islem, from a WinForms timer, on the newest modal form of type T once one is open (a
         /// MessageBox is a Form); an exception there closes the modal forms and fails the test.
         /// </summary>
         protected static void Acilinca<T>(Action<T> islem) where T : Form
