@@ -54,7 +54,7 @@ namespace Esnaf
         }
 
         /// <summary>
-        /// Eski plan silinir, borç taksit sayısına bölünür ve vadeler ilk vadeden itibaren birer ay arayla yazılır.
+        /// Eski plan silinir, kalan borç (Borç − Ödeme) taksit sayısına bölünür ve vadeler ilk vadeden itibaren birer ay arayla yazılır.
         /// </summary>
         private void buttonTaksitOlustur_Click(object sender, EventArgs e)
         {
@@ -73,7 +73,7 @@ namespace Esnaf
                 Taksit.TaksitSayisi = TaksitSayisi;
                 Taksit.KacinciTaksit = i;
                 Taksit.VadeTarihi = IlkVade.AddMonths(i - 1).ToShortDateString();
-                Taksit.TaksitTutari = MusteriHesap.Borc / TaksitSayisi;
+                Taksit.TaksitTutari = (MusteriHesap.Borc - MusteriHesap.Odeme) / TaksitSayisi;
                 Taksit.OdenecekTutar = Taksit.TaksitTutari;
                 Taksit.OdemeTarihi = "";
                 Taksit.Aciklama = MusteriHesap.Aciklama;

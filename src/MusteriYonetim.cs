@@ -916,11 +916,10 @@ namespace Esnaf
                 double Adet = Convert.ToDouble(textBoxMusteriHesapAdet.Text);
                 double BirimFiyat = Convert.ToDouble(textBoxMusteriHesapBirimFiyat.Text);
                 double Iskonto = Convert.ToDouble(textBoxMusteriHesapIskonto.Text);
-                double Odeme = Convert.ToDouble(textBoxMusteriHesapOdeme.Text);
 
-        		// Discount is taken off each unit before multiplying; for example 3 units at 10
-        		// with 1 discount and 5 paid gives 3 × (10 − 1) − 5 = 22.
-        		textBoxMusteriHesapBorc.Text = Public.ParaFormatla(Adet * (BirimFiyat - Iskonto) - Odeme);
+        		// Discount is taken off each unit before multiplying; the payment is kept apart, so
+        		// 3 units at 10 with 1 discount gives 3 × (10 − 1) = 27 whatever was paid.
+        		textBoxMusteriHesapBorc.Text = Public.ParaFormatla(Adet * (BirimFiyat - Iskonto));
 	        }
         }
 
@@ -1026,9 +1025,9 @@ namespace Esnaf
                     Pen penBlack = new Pen(Color.Black, 1);
                     d.Graphics.DrawRectangle(penBlack, 10, Y2, 15, 15);
 
-                    // The printed balance here subtracts discount, so it can differ from the
-                    // on-screen balance: debt 100, paid 30, discount 10 prints 60.
-                    d.Graphics.DrawString(Irtifa3.ToString() + "." + item.Aciklama + "      ------------>    " + Public.ParaFormatla(item.Borc - item.Odeme - item.Iskonto) + " TL", new Font("Arial", 10), new SolidBrush(Color.Black), new RectangleF(30, Y2, 500, 0));
+                    // The printed balance is the on-screen one; the discount is already inside
+                    // the debt: debt 100, paid 30 prints 70.
+                    d.Graphics.DrawString(Irtifa3.ToString() + "." + item.Aciklama + "      ------------>    " + Public.ParaFormatla(item.Borc - item.Odeme) + " TL", new Font("Arial", 10), new SolidBrush(Color.Black), new RectangleF(30, Y2, 500, 0));
                     Y2 += 5;
                     d.Graphics.DrawString("_________________________________________________________________________", new Font("Arial", 7), new SolidBrush(Color.Black), new RectangleF(30, Y2, 500, 0));            
                 }

@@ -158,22 +158,24 @@ namespace Esnaf.Tests
             aciklama.SelectedIndex = 0;
             Assert.Equal(new object[] { "Adet", "m2", "m3" }, K<ComboBox>("comboBoxAdetTip").Items.Cast<object>());
             Assert.Equal("1", K<TextBox>("textBoxMusteriHesapAdet").Text);
+            // The debt is taken before the payment: 3 × (10 − 1) = 27, and 5 paid leaves 22.
             Yaz(K<TextBox>("textBoxMusteriHesapAdet"), "3");
-            Yaz(K<TextBox>("textBoxMusteriHesapBirimFiyat"), "2,5");
-            Yaz(K<TextBox>("textBoxMusteriHesapIskonto"), "0,5");
-            Yaz(K<TextBox>("textBoxMusteriHesapOdeme"), "1");
-            Assert.Equal("5,00", K<TextBox>("textBoxMusteriHesapBorc").Text);
+            Yaz(K<TextBox>("textBoxMusteriHesapBirimFiyat"), "10");
+            Yaz(K<TextBox>("textBoxMusteriHesapIskonto"), "1");
+            Yaz(K<TextBox>("textBoxMusteriHesapOdeme"), "5");
+            Assert.Equal("27,00", K<TextBox>("textBoxMusteriHesapBorc").Text);
             K<Button>("buttonMusteriHesapKaydet").PerformClick();
 
             DaMusteriHesap hesap = new DaMusteriHesap().HepsiniGetir(null, null, "ID").Single();
             Assert.Equal("Çivi", hesap.Aciklama);
             Assert.Equal(3, hesap.Adet);
-            Assert.Equal(5, hesap.Borc);
-            Assert.Equal(1, hesap.Odeme);
-            Assert.Equal(0.5, hesap.Iskonto);
+            Assert.Equal(27, hesap.Borc);
+            Assert.Equal(5, hesap.Odeme);
+            Assert.Equal(1, hesap.Iskonto);
+            Assert.Equal("22,00 TL", K<TextBox>("textBoxBakiyeToplam").Text);
             Assert.Equal(DateTime.Today, hesap.Tarih.Date);
             Assert.Equal(3, Stok("Çivi").SatilanAdet);
-            Assert.Equal(2.5, Stok("Çivi").SatisFiyat);
+            Assert.Equal(10, Stok("Çivi").SatisFiyat);
             Assert.True(LogVar("BRAVAVIO Kullanıcısı Ali Can müşterisine yeni (Çivi) hesap ekledi."));
 
             aciklama.Text = "Vida";
@@ -285,7 +287,7 @@ namespace Esnaf.Tests
             int ali = MusteriEkle("Ali Can");
             int veli = MusteriEkle("Veli Tan");
             MusteriEkle("Zeki Er");
-            HesapEkle(ali, "Cay", 2, 50, 100, 30, DateTime.Now, 10);
+            HesapEkle(ali, "Cay", 2, 50, 80, 30, DateTime.Now, 10);
             HesapEkle(veli, "Seker", 1, 1500, 1500, 250.5, DateTime.Now);
             Ac();
             var liste = K<DataGridView>("dataGridViewFiltreleMusteri");
@@ -311,7 +313,9 @@ namespace Esnaf.Tests
                 }
             }
             Assert.NotNull(metin);
-            Assert.Matches(@"1\.Ali Can\s+-+>\s+60,00 TL", metin);
+            // Ali Can's line is the balance the screen shows for him.
+            Assert.Equal("50,00 TL", K<TextBox>("textBoxBakiyeToplam").Text);
+            Assert.Matches(@"1\.Ali Can\s+-+>\s+50,00 TL", metin);
             Assert.Matches(@"2\.Veli Tan\s+-+>\s+1\.249,50 TL", metin);
             Assert.DoesNotContain("Zeki", metin);
         }
@@ -325,6 +329,7 @@ namespace Esnaf.Tests
             var aciklama = K<ComboBox>("comboBoxMusteriHesapAciklama");
             aciklama.SelectedIndex = -1;
             aciklama.SelectedIndex = 0;
+            Yaz(K<TextBox>("textBoxMusteriHesapOdeme"), "300");
             K<CheckBox>("checkBoxTaksitlendir").Checked = true;
             Acilinca<MusteriHesapTaksitlendir>(ekran =>
             {
@@ -340,8 +345,11 @@ namespace Esnaf.Tests
                 Bul<TextBox>(ekran, "textBoxIlkVadeTarihi").Text = new DateTime(2027, 1, 31).ToShortDateString();
                 Bul<Button>(ekran, "buttonTaksitOlustur").PerformClick();
                 Assert.Equal(3, taksitler.Rows.Count);
-                taksitler.CurrentCell = taksitler.Rows[0].Cells[1];
-                Bul<Button>(ekran, "buttonTaksitOde").PerformClick();
+                foreach (int i in new[] { 0, 1 })
+                {
+                    taksitler.CurrentCell = taksitler.Rows[i].Cells[1];
+                    Bul<Button>(ekran, "buttonTaksitOde").PerformClick();
+                }
                 ekran.DialogResult = DialogResult.Cancel;
             });
             K<Button>("buttonMusteriHesapKaydet").PerformClick();
@@ -350,22 +358,25 @@ namespace Esnaf.Tests
             DaMusteriHesap hesap = new DaMusteriHesap().HepsiniGetir(null, null, "ID").Single();
             Assert.True(hesap.TaksitliVarmi);
             Assert.Equal(3, hesap.TaksitSayisi);
-            Assert.Equal(300, hesap.Odeme);
+            // The plan splits what is still owed after the down payment: (900 − 300) / 3.
+            Assert.Equal(900, hesap.Borc);
+            Assert.Equal(700, hesap.Odeme);
             var plan = new DaTaksit().HepsiniGetir(null, null, hesap.ID, "KacinciTaksit");
             Assert.Equal(new[] { 1, 2, 3 }, plan.Select(t => t.KacinciTaksit));
-            Assert.All(plan, t => Assert.Equal(300, t.TaksitTutari));
+            Assert.All(plan, t => Assert.Equal(200, t.TaksitTutari));
             Assert.Equal(new[] { new DateTime(2027, 1, 31), new DateTime(2027, 2, 28), new DateTime(2027, 3, 31) }.Select(t => t.ToShortDateString()), plan.Select(t => t.VadeTarihi));
             Assert.Equal(0, plan[0].OdenecekTutar);
             Assert.NotEqual("", plan[0].OdemeTarihi);
-            Assert.Equal("", plan[1].OdemeTarihi);
+            Assert.Equal("", plan[2].OdemeTarihi);
             Assert.All(plan, t => Assert.Equal("Ali Can", t.AdSoyad));
             Assert.True(LogVar("BRAVAVIO Kullanıcısı Ali Can müşterisinin (Buzdolabı) hesabını 3 taksite böldü."));
             // The main screen refreshes when the dialog gives it the focus back; Xvfb has no window
             // manager to activate it, so the test does.
             Olay(Ekran, "OnActivated", EventArgs.Empty);
-            Assert.Equal("600,00 TL", K<TextBox>("textBoxBakiyeToplam").Text);
+            Assert.Equal("200,00 TL", K<TextBox>("textBoxBakiyeToplam").Text);
 
-            // Double-clicking the entry opens its plan again; a paid instalment is not paid twice.
+            // Double-clicking the entry opens its plan again; a paid instalment is not paid twice,
+            // and paying the last one leaves nothing owed.
             int satir = -1;
             Acilinca<MusteriHesapTaksitlendir>(ekran =>
             {
@@ -374,12 +385,16 @@ namespace Esnaf.Tests
                 taksitler.CurrentCell = taksitler.Rows[0].Cells[1];
                 Cevapla(DialogResult.OK);
                 Bul<Button>(ekran, "buttonTaksitOde").PerformClick();
+                taksitler.CurrentCell = taksitler.Rows[2].Cells[1];
+                Bul<Button>(ekran, "buttonTaksitOde").PerformClick();
                 ekran.DialogResult = DialogResult.Cancel;
             });
             SatiriCiftTikla(0);
             HataYok();
             Assert.Equal(3, satir);
-            Assert.Equal(300, new DaMusteriHesap().HepsiniGetir(hesap.ID, null, "ID").Single().Odeme);
+            Assert.Equal(900, new DaMusteriHesap().HepsiniGetir(hesap.ID, null, "ID").Single().Odeme);
+            Olay(Ekran, "OnActivated", EventArgs.Empty);
+            Assert.Equal("0,00 TL", K<TextBox>("textBoxBakiyeToplam").Text);
         }
     }
 }
