@@ -21,11 +21,21 @@ namespace Esnaf.Tests
             return giris;
         }
 
+        /// <summary>The default user's name and password, read from the database after a Giris has loaded.</summary>
+        static string[] VarsayilanKullanici()
+        {
+            using (var giris = new Giris())
+                giris.Show();
+            DaKullanici kullanici = new DaKullanici().HepsiniGetir().Single();
+            return new[] { kullanici.KullaniciAdi, Public.SifreCozDecryptToBase64(kullanici.Sifre) };
+        }
+
         [Fact]
         public void BosAlanVeYanlisSifreReddedilir()
         {
             Public.AktifKullanici = new DaKullanici();
-            foreach (var deneme in new[] { new[] { "BRAVAVIO", "" }, new[] { "", "BRAVAVIO" }, new[] { "BRAVAVIO", "yanlis" } })
+            string[] varsayilan = VarsayilanKullanici();
+            foreach (var deneme in new[] { new[] { varsayilan[0], "" }, new[] { "", varsayilan[1] }, new[] { varsayilan[0], "yanlis" } })
             {
                 Giris giris = GirisAc(deneme[0], deneme[1]);
                 bool mesaj = false;
@@ -46,7 +56,8 @@ namespace Esnaf.Tests
         [Fact]
         public void VarsayilanKullaniciGirerYedekAlinirVeAnaEkranAcilir()
         {
-            Giris giris = GirisAc("BRAVAVIO", "BRAVAVIO");
+            string[] varsayilan = VarsayilanKullanici();
+            Giris giris = GirisAc(varsayilan[0], varsayilan[1]);
             MusteriYonetim anaEkran = null;
             Acilinca<MusteriYonetim>(form => { anaEkran = form; form.DialogResult = DialogResult.Cancel; });
             Bul<Button>(giris, "buttonGiris").PerformClick();
@@ -54,7 +65,7 @@ namespace Esnaf.Tests
 
             Assert.NotNull(anaEkran);
             Assert.True(giris.IsDisposed);
-            Assert.Equal("BRAVAVIO", Public.AktifKullanici.KullaniciAdi);
+            Assert.Equal(varsayilan[0], Public.AktifKullanici.KullaniciAdi);
             DaKullanici kayitli = new DaKullanici().HepsiniGetir().Single();
             Assert.NotEqual("0", kayitli.SonGirisTarihi);
             Assert.Equal(Public.AktifKullanici.SonGirisTarihi, kayitli.SonGirisTarihi);

@@ -72,7 +72,7 @@ namespace Esnaf.Tests
             Assert.Equal(0, K<TabControl>("tabControl1").SelectedIndex);
             Assert.Equal("Ayşe Demir", K<DataGridView>("dataGridViewFiltreleMusteri").Rows[0].Cells["Adı"].Value);
             Assert.Equal("", K<TextBox>("textBoxEkleAdi").Text);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı yeni müşteri (Ayşe Demir) ekledi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı yeni müşteri (Ayşe Demir) ekledi."));
         }
 
         [Fact]
@@ -134,7 +134,7 @@ namespace Esnaf.Tests
             DaMusteri kayitli = new DaMusteri().HepsiniGetir(ali, null, null, null, "ID").Single();
             Assert.Equal("0212 000 00 00", kayitli.Telefon);
             Assert.Equal("Veresiye ayda bir", kayitli.EkAciklama);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı müşteri (Ali Can) güncelledi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Ali Can) güncelledi."));
 
             Cevapla(DialogResult.Yes);
             K<Button>("buttonMusteriDuzenlesil").PerformClick();
@@ -142,7 +142,7 @@ namespace Esnaf.Tests
             Assert.Empty(new DaMusteri().HepsiniGetir(ali, null, null, null, "ID"));
             Assert.Empty(new DaMusteriHesap().HepsiniGetir(null, ali, "ID"));
             Assert.Single(new DaMusteriHesap().HepsiniGetir(null, veli, "ID"));
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı müşteri (Ali Can) sildi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Ali Can) sildi."));
         }
 
         [Fact]
@@ -176,7 +176,7 @@ namespace Esnaf.Tests
             Assert.Equal(DateTime.Today, hesap.Tarih.Date);
             Assert.Equal(3, Stok("Çivi").SatilanAdet);
             Assert.Equal(10, Stok("Çivi").SatisFiyat);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı Ali Can müşterisine yeni (Çivi) hesap ekledi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı Ali Can müşterisine yeni (Çivi) hesap ekledi."));
 
             aciklama.Text = "Vida";
             Yaz(K<TextBox>("textBoxMusteriHesapAdet"), "4");
@@ -222,7 +222,7 @@ namespace Esnaf.Tests
             Assert.Equal(15, cay.Odeme);
             Assert.Equal(new DateTime(2026, 5, 2, 9, 30, 0), cay.Tarih);
             Assert.False(K<Panel>("panelMusteriHesapGuncelle").Visible);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı müşteri (Çay) hesap kaydını güncelledi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Çay) hesap kaydını güncelledi."));
 
             SatiriCiftTikla(1);
             Cevapla(DialogResult.Yes);
@@ -231,7 +231,7 @@ namespace Esnaf.Tests
             Assert.Equal(new[] { "Çay" }, new DaMusteriHesap().HepsiniGetir(null, ali, "ID").Select(h => h.Aciklama));
             Assert.Equal(6, Stok("Çivi").SatilanAdet);
             Assert.Equal(1, Hesaplar.Rows.Count);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı müşteri (Çivi) hesap kaydını sildi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Çivi) hesap kaydını sildi."));
         }
 
         [Fact]
@@ -251,7 +251,7 @@ namespace Esnaf.Tests
             HataYok();
             Assert.Equal(new[] { "Kahve", "Çay" }, new DaMusteriHesap().HepsiniGetir(null, ali, "ID DESC").Select(h => h.Aciklama));
             Assert.Equal(6, Stok("Çivi").SatilanAdet);
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı müşteri (Çivi) hesap kaydını sildi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Çivi) hesap kaydını sildi."));
 
             Hesaplar.Rows[0].Cells["Seç"].Value = true;
             Cevapla(DialogResult.Yes);
@@ -369,7 +369,7 @@ namespace Esnaf.Tests
             Assert.NotEqual("", plan[0].OdemeTarihi);
             Assert.Equal("", plan[2].OdemeTarihi);
             Assert.All(plan, t => Assert.Equal("Ali Can", t.AdSoyad));
-            Assert.True(LogVar("BRAVAVIO Kullanıcısı Ali Can müşterisinin (Buzdolabı) hesabını 3 taksite böldü."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı Ali Can müşterisinin (Buzdolabı) hesabını 3 taksite böldü."));
             // The main screen refreshes when the dialog gives it the focus back; Xvfb has no window
             // manager to activate it, so the test does.
             Olay(Ekran, "OnActivated", EventArgs.Empty);

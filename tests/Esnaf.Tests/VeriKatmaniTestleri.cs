@@ -26,8 +26,9 @@ namespace Esnaf.Tests
             Settings.VeritabaniSistem = "Data.mdb";
 
             DaKullanici kullanici = new DaKullanici().HepsiniGetir().Single();
-            Assert.Equal("BRAVAVIO", kullanici.KullaniciAdi);
-            Assert.Equal("BRAVAVIO", Public.SifreCozDecryptToBase64(kullanici.Sifre));
+            // The default user is named after the program, with its name as its password.
+            Assert.StartsWith(kullanici.KullaniciAdi + " ", Public.Sabitler.ProgramAdi);
+            Assert.Equal(kullanici.KullaniciAdi, Public.SifreCozDecryptToBase64(kullanici.Sifre));
             DaAyar ayar = new DaAyar().HepsiniGetir().Single();
             Assert.True(Directory.Exists(ayar.YedeklemeKlasoru));
             Assert.True(Directory.Exists(Path.Combine(Klasor, "Yedek")));
