@@ -74,7 +74,7 @@ namespace System.Data.OleDb
 
         public object ExecuteScalar() { using (var cmd = Hazirla()) return cmd.ExecuteScalar(); }
 
-        public OleDbDataReader ExecuteReader() { return new OleDbDataReader(Hazirla().ExecuteReader()); }
+        public OleDbDataReader ExecuteReader() { var cmd = Hazirla(); return new OleDbDataReader(cmd.ExecuteReader(), cmd); }
 
         public void Dispose() { }
 
@@ -125,17 +125,19 @@ namespace System.Data.OleDb
     public sealed class OleDbDataReader : IDisposable
     {
         readonly SqliteDataReader reader;
+        readonly SqliteCommand command;
 
-        internal OleDbDataReader(SqliteDataReader reader) { this.reader = reader; }
+        // The command goes with the reader: SQLite cannot close a connection that still holds it.
+        internal OleDbDataReader(SqliteDataReader reader, SqliteCommand command) { this.reader = reader; this.command = command; }
 
         public bool Read() { return reader.Read(); }
 
         // Date columns come back as DateTime, integer and money as numbers, bit as bool, NULL as DBNull.
         public object this[string name] { get { return reader[name]; } }
 
-        public void Close() { reader.Close(); }
+        public void Close() { reader.Close(); command.Dispose(); }
 
-        public void Dispose() { reader.Dispose(); }
+        public void Dispose() { reader.Dispose(); command.Dispose(); }
     }
 
     public sealed class OleDbDataAdapter
@@ -144,6 +146,6 @@ namespace System.Data.OleDb
 
         public OleDbDataAdapter(OleDbCommand selectCommand) { this.selectCommand = selectCommand; }
 
-        public int Fill(DataSet dataSet) { return new SqliteDataAdapter(selectCommand.Hazirla()).Fill(dataSet); }
+        public int Fill(DataSet dataSet) { using (var cmd = selectCommand.Hazirla()) return new SqliteDataAdapter(cmd).Fill(dataSet); }
     }
 }
