@@ -62,8 +62,9 @@ VALUES
                 SQL += " AND Durum =@Durum";
 
             // Siralama is pasted into the SQL unchanged and must be a valid ORDER BY expression;
-            // null or empty leaves a bare ORDER BY, which fails.
-            SQL += " ORDER BY " + Siralama;
+            // null or empty leaves the rows unsorted.
+            if (!string.IsNullOrEmpty(Siralama))
+                SQL += " ORDER BY " + Siralama;
 
             List<DaEksik> Sonuc = new List<DaEksik>();
             try

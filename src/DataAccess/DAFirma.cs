@@ -78,8 +78,9 @@ VALUES
             if (!string.IsNullOrEmpty(Yetkili))
                 SQL += " AND Yetkili Like @Yetkili";
 
-            // Siralama goes into ORDER BY as raw text; an empty value produces invalid SQL.
-            SQL += " Order by " + Siralama;
+            // Siralama goes into ORDER BY as raw text; an empty value leaves the rows unsorted.
+            if (!string.IsNullOrEmpty(Siralama))
+                SQL += " Order by " + Siralama;
 
             List<DaFirma> Sonuc = new List<DaFirma>();
             try

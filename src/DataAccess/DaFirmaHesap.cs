@@ -91,7 +91,7 @@ VALUES
 
             // Sıralama formatlanır.
             if (!Regex.IsMatch(Siralama ?? "", @"^[\w\s,\.\[\]]*$")) { throw new ArgumentException("Siralama"); }
-            Sql += " Order by " + Siralama;
+            if (!String.IsNullOrEmpty(Siralama)) { Sql += " Order by " + Siralama; }
 
             // Liste oluşturulur.
             List<DaFirmaHesap> Liste = new List<DaFirmaHesap>();

@@ -71,14 +71,15 @@ VALUES
             if (Tarih1 != null && Tarih2 != null)
             {
                 string Tarih1s = Convert.ToDateTime(Tarih1).ToString("MM/dd/yyyy");
-                string Tarih2s = Convert.ToDateTime(Tarih2).ToString("MM/dd/yyyy");
+                // The end day is taken whole: rows before the midnight that follows it.
+                string Tarih2s = Convert.ToDateTime(Tarih2).AddDays(1).ToString("MM/dd/yyyy");
 
-                Sql += " AND Tarih > #" + Tarih1s.ToString().Substring(0, 10).Replace('.', '/') + "# AND Tarih < #" + Tarih2s.ToString().Substring(0, 10).Replace('.', '/') + "#";
+                Sql += " AND Tarih >= #" + Tarih1s.ToString().Substring(0, 10).Replace('.', '/') + "# AND Tarih < #" + Tarih2s.ToString().Substring(0, 10).Replace('.', '/') + "#";
             }
 
             // Sıralama formatlanır.
             if (!Regex.IsMatch(Siralama ?? "", @"^[\w\s,\.\[\]]*$")) { throw new ArgumentException("Siralama"); }
-            Sql += " ORDER BY " + Siralama;
+            if (!String.IsNullOrEmpty(Siralama)) { Sql += " ORDER BY " + Siralama; }
 
             // Liste oluşturulur.
             List<DaLog> Liste = new List<DaLog>();

@@ -82,7 +82,7 @@ VALUES
             if (!String.IsNullOrEmpty(Referans)) { Sql += " AND Referans Like @Referans"; }
 
             if (!Regex.IsMatch(Siralama ?? "", @"^[\w\s,\.\[\]]*$")) { throw new ArgumentException("Siralama"); }
-            Sql += " Order by " + Siralama;
+            if (!String.IsNullOrEmpty(Siralama)) { Sql += " Order by " + Siralama; }
 
             // Liste oluşturulur.
             List<DaMusteri> Liste = new List<DaMusteri>();

@@ -76,7 +76,7 @@ namespace Esnaf.DataAccess
         #region " SELECT _ Müşteri Hesap ""
         /// <summary>
         /// A null ID or MusteriID means "no filter". Siralama is appended as-is after ORDER BY, so
-        /// callers must pass a column list such as "Tarih" or "ID DESC"; there is no default here.
+        /// callers pass a column list such as "Tarih" or "ID DESC"; null or empty leaves the rows unsorted.
         /// </summary>
         public List<DaMusteriHesap> HepsiniGetir(int? ID,int? MusteriID,string Siralama)
         {
@@ -89,7 +89,8 @@ namespace Esnaf.DataAccess
                 strSql += " AND ID=" + ID;
             if (MusteriID != null)
                 strSql += " AND MusteriID=" + MusteriID;
-            strSql += " Order by " + Siralama;
+            if (!string.IsNullOrEmpty(Siralama))
+                strSql += " Order by " + Siralama;
             List<DaMusteriHesap> liste = new List<DaMusteriHesap>();
             try
             {
@@ -162,6 +163,10 @@ namespace Esnaf.DataAccess
             {
                 throw;
             }
+            finally
+            {
+                con.Close();
+            }
         }
         #endregion
 
@@ -185,6 +190,10 @@ namespace Esnaf.DataAccess
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                con.Close();
             }
         }
         #endregion

@@ -74,8 +74,8 @@ namespace Esnaf.DataAccess
             bool res = false;
             foreach (DbAlanOlustur fl in List)
             {
-                // The comparison is exact and case-sensitive. An empty list returns false.
-                if (fl.Field == Field)
+                // Jet column names ignore case, and so does the comparison. An empty list returns false.
+                if (string.Equals(fl.Field, Field, StringComparison.OrdinalIgnoreCase))
                 {
                     res = true;
                     break;

@@ -114,6 +114,9 @@ namespace Esnaf.Tests
             Assert.Equal("1.100,00 TL", K<TextBox>("textBoxToplamBorc").Text);
             Assert.Equal("230,00 TL", K<TextBox>("textBoxToplamOdeme").Text);
             Assert.Equal("870,00 TL", K<TextBox>("textBoxToplamBakiye").Text);
+            // The totals close their connections: the process holds no Musteri.mdb open.
+            var ls = Process.Start(new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { RedirectStandardOutput = true, UseShellExecute = false });
+            Assert.DoesNotContain(Path.Combine(Klasor, "Musteri.mdb"), ls.StandardOutput.ReadToEnd());
         }
 
         [Fact]

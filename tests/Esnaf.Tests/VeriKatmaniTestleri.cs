@@ -59,6 +59,7 @@ namespace Esnaf.Tests
             var tarih = new DateTime(2026, 3, 5, 14, 30, 0);
             new DaFirmaHesap().Ekle(new DaFirmaHesap { Tarih = tarih, Aciklama = "Un", Adet = 2, BirimFiyat = 12.5, Borc = 25, FirmaID = firma.ID, Kdv = 18 });
             new DaFirmaHesap().Ekle(new DaFirmaHesap { Tarih = tarih.AddDays(1), Aciklama = "Şeker", Adet = 1, Borc = 10, Odeme = 10, FirmaID = firma.ID });
+            Assert.Equal(2, new DaFirmaHesap().HepsiniGetir(null, firma.ID, null).Count);
             DaFirmaHesap hesap = new DaFirmaHesap().HepsiniGetir(null, firma.ID, "Tarih").First();
             Assert.Equal(tarih, hesap.Tarih);
             Assert.Equal(12.5, hesap.BirimFiyat);
@@ -107,6 +108,8 @@ namespace Esnaf.Tests
             DaLog subat = new DaLog().HepsiniGetir(null, null, new DateTime(2026, 1, 31), new DateTime(2026, 11, 30), "Tarih").Single();
             Assert.Equal("Müşteri silindi", subat.Log);
             Assert.Equal(new DateTime(2026, 2, 10, 9, 0, 0), subat.Tarih);
+            // A range of one day holds that whole day.
+            Assert.Equal(subat.ID, new DaLog().HepsiniGetir(null, null, subat.Tarih.Date, subat.Tarih.Date, "Tarih").Single().ID);
             Assert.Equal(new[] { "ALI", "VELI" }, new DaLog().HepsiniGetirSadeceKullanici().Select(l => l.Kullanici));
 
             new DaLog().Sil();
