@@ -147,6 +147,7 @@ namespace Esnaf
                     ayar.YedeklemeKlasoru = Directory.GetCurrentDirectory() + "\\Yedek";
                     new DaAyar().Guncelle(ayar);
                 }
+                new DaAyar().DbVersiyonGuncelle(3);
                 #endregion
             }
 
@@ -163,8 +164,16 @@ namespace Esnaf
 
             if (File.Exists(Directory.GetCurrentDirectory() + "/Resim/ResimYok.png") == false)
             {
-                WebClient IndirResim = new WebClient();
-                IndirResim.DownloadFile("http://bravavio.example/program/ResimYok.png", Directory.GetCurrentDirectory() + "\\Resim\\ResimYok.png");
+                Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\Resim");
+                try
+                {
+                    WebClient IndirResim = new WebClient();
+                    IndirResim.DownloadFile("http://bravavio.example/program/ResimYok.png", Directory.GetCurrentDirectory() + "\\Resim\\ResimYok.png");
+                }
+                catch (WebException)
+                {
+                    // Offline the picture is left missing; the next start tries again.
+                }
             }
 
             if (!System.IO.Directory.Exists("Yedek"))
@@ -175,9 +184,11 @@ namespace Esnaf
             
         }
 
+        // One generator for all calls: new ones made in quick succession share a time-based seed.
+        static readonly Random Rastgele = new Random();
+
         public static int RastgeleSayiOlustur(int Baslangic, int Bitis)
         {
-            Random Rastgele = new Random();
             return Rastgele.Next(Baslangic, Bitis);
         }
 
@@ -198,9 +209,9 @@ namespace Esnaf
                 }
 
             }
-            catch (Exception)
+            catch (Exception Hata)
             {
-
+                MessageBox.Show("Yedek alınamadı: " + Hata.Message);
             }
 
         }
@@ -268,7 +279,8 @@ namespace Esnaf
             NewLog.Log = Log;
             NewLog.Kullanici = AktifKullanici.KullaniciAdi;
             NewLog.Tip = Tip;
-            NewLog.Tarih = Convert.ToDateTime(TarihSaatGetirFormatla());
+            // Read back in the culture and the form it was written in; the year has four digits.
+            NewLog.Tarih = DateTime.ParseExact(TarihSaatGetirFormatla(), "dd.MM.yyyy HH:mm:ss", null);
             new DaLog().Ekle(NewLog);
         }
 

@@ -14,9 +14,12 @@ namespace Esnaf.Tests
         [Fact]
         public void DbGuncelleme_TablolariSutunlariVarsayilanKullaniciyiVeYedekKlasorunuOlusturur()
         {
+            // With no Resim folder and no network to fetch its picture from, the start still ends.
+            Directory.Delete(Path.Combine(Klasor, "Resim"), true);
             Public.DbGuncelleme();
 
-            Assert.Equal(2, new DaAyar().HepsiniGetirDbVersiyon()[0].DbVersiyon);
+            Assert.Equal(3, new DaAyar().HepsiniGetirDbVersiyon()[0].DbVersiyon);
+            Assert.True(Directory.Exists(Path.Combine(Klasor, "Resim")));
             Settings.VeritabaniSistem = Settings.VeritabaniMusteri;
             Assert.Contains(DbAlanOlustur.GetListField("MusteriHesap"), a => a.Field == "NotAciklama");
             Assert.Contains(DbAlanOlustur.GetListField("Musteri"), a => a.Field == "EkAciklama");
@@ -143,10 +146,10 @@ namespace Esnaf.Tests
             DaAyar okunan = new DaAyar().HepsiniGetir().Single();
             Assert.Equal("Kaya Hırdavat", okunan.Adi);
             Assert.Equal(ayar.YedeklemeKlasoru, okunan.YedeklemeKlasoru);
-            Assert.Equal(2, okunan.DbVersiyon);
+            Assert.Equal(3, okunan.DbVersiyon);
 
-            new DaAyar().DbVersiyonGuncelle(3);
-            Assert.Equal(3, new DaAyar().HepsiniGetirDbVersiyon()[0].DbVersiyon);
+            new DaAyar().DbVersiyonGuncelle(4);
+            Assert.Equal(4, new DaAyar().HepsiniGetirDbVersiyon()[0].DbVersiyon);
         }
 
         [Fact]
