@@ -394,11 +394,26 @@ namespace Esnaf
         /// <summary>
         /// Every time the form regains focus it reloads the customer list, the stock list and the
         /// selected customer, so changes from other dialogs such as the instalment form show up on
-        /// return.
+        /// return. The selected customer and the ticked entries stay as they were, since an action
+        /// that asked for a confirmation reads them after the dialog has closed.
         /// </summary>
         private void MusteriYonetim_Activated(object sender, EventArgs e)
         {
+            object SeciliID = dataGridViewFiltreleMusteri.SelectedRows.Count > 0 ? dataGridViewFiltreleMusteri.SelectedRows[0].Cells[0].Value : null;
+            List<object> Isaretliler = dataGridViewMusteriHesap.Rows.Cast<DataGridViewRow>().Where(t => Convert.ToBoolean(t.Cells["Seç"].Value)).Select(t => t.Cells[0].Value).ToList();
             MusteriYonetim_Load(null,null);
+            foreach (DataGridViewRow Satir in dataGridViewFiltreleMusteri.Rows)
+            {
+                if (Equals(Satir.Cells[0].Value, SeciliID))
+                {
+                    dataGridViewFiltreleMusteri.CurrentCell = Satir.Cells[2];
+                    dataGridViewFiltreleMusteri_Click(null, null);
+                }
+            }
+            foreach (DataGridViewRow Satir in dataGridViewMusteriHesap.Rows)
+            {
+                Satir.Cells["Seç"].Value = Isaretliler.Contains(Satir.Cells[0].Value);
+            }
         }
 
         /// <summary>
@@ -589,11 +604,11 @@ namespace Esnaf
             // one blank page.
             if (dataGridViewMusteriHesap.RowCount == 0)
 		        return;
-	        Font fnt = new Font("Arial", 8f, FontStyle.Regular);
-	        Font fnt0 = new Font("Arial", 15f, FontStyle.Regular);
-	        Font fnt2 = new Font("Arial", 8f, FontStyle.Regular);
-	        Font fntTHSM = new Font("Arial", 8f, FontStyle.Bold);
-	        Pen p = new Pen(Color.DarkGray);
+	        using Font fnt = new Font("Arial", 8f, FontStyle.Regular);
+	        using Font fnt0 = new Font("Arial", 15f, FontStyle.Regular);
+	        using Font fnt2 = new Font("Arial", 8f, FontStyle.Regular);
+	        using Font fntTHSM = new Font("Arial", 8f, FontStyle.Bold);
+	        using Pen p = new Pen(Color.DarkGray);
 	        int h = fnt.Height;
 	        int cnt = 0;
 	        int Irtifa = 0;
@@ -629,8 +644,8 @@ namespace Esnaf
     		        }
     		        if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Saat")
     		        {
-    			        // Header X advances cumulatively, so the order Tarih, Saat, Açıklama,
-    			        // Adet, Fiyat, Borç, Ödeme matters; a reordered column shifts every later
+    			        // Header X advances cumulatively, so the grid's order Tarih, Saat, Açıklama,
+    			        // Miktar, Fiyat, Ödeme, Borç matters; a reordered column shifts every later
     			        // header.
     			        X = X + 85;
     			        e.Graphics.DrawString(dataGridViewMusteriHesap.Columns[j].HeaderText, fntTHSM, Brushes.Black, X, Ytop + 110);
@@ -643,9 +658,7 @@ namespace Esnaf
     			        e.Graphics.DrawLine(p, X, Ytop + 125, X + 300, Ytop + 125);
 
     		        }
-    		        // The grid column is named "Miktar", so this header test never matches while
-    		        // the column keeps that name.
-    		        if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Adet")
+    		        if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Miktar")
     		        {
     			        X = X + 310;
     			        e.Graphics.DrawString(dataGridViewMusteriHesap.Columns[j].HeaderText, fntTHSM, Brushes.Black, X, Ytop + 110);
@@ -701,8 +714,7 @@ namespace Esnaf
                             e.Graphics.DrawString(dataGridViewMusteriHesap[j, i].Value.ToString(), fnt2, Brushes.Black, X + 150, Ytop + 45);
 
                         }
-                        // Like the header, this cell test only matches a column headed "Adet".
-                        if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Adet")
+                        if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Miktar")
                         {
                             data = dataGridViewMusteriHesap[j, i].Value.ToString();
                             // Short values get leading spaces so amounts of different lengths end
@@ -744,7 +756,7 @@ namespace Esnaf
                             {
                                 data = "  " + data;
                             }
-                            e.Graphics.DrawString(data, fnt2, Brushes.Black, X + 607, Ytop + 45);
+                            e.Graphics.DrawString(data, fnt2, Brushes.Black, X + 690, Ytop + 45);
                         }
                         if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Ödeme")
                         {
@@ -757,7 +769,7 @@ namespace Esnaf
                             {
                                 data = "  " + data;
                             }
-                            e.Graphics.DrawString(data, fnt2, Brushes.Black, X + 690, Ytop + 45);
+                            e.Graphics.DrawString(data, fnt2, Brushes.Black, X + 607, Ytop + 45);
                         }
 
                     }
@@ -1053,7 +1065,7 @@ namespace Esnaf
         private Point ConvertFromChildToForm(int x, int y, Control control)
         {
             Point Konum = new Point(x, y);
-            control.Location =Konum;
+            Konum = PointToClient(control.PointToScreen(Konum));
             return Konum;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -127,25 +128,28 @@ namespace Esnaf.Tests
             HesapEkle(ali, "Çay", 2, 50, 100, 0, DateTime.Now);
             HesapEkle(veli, "Şeker", 1, 10, 10, 0, DateTime.Now);
             Ac();
-            K<TextBox>("textBoxFiltreleFirmaAdi").Text = "Ali";
+            var liste = K<DataGridView>("dataGridViewFiltreleMusteri");
+            liste.CurrentCell = liste.Rows[1].Cells["Adı"];
+            Olay(liste, "OnClick", EventArgs.Empty);
 
             K<TextBox>("textBoxBilgiTelefon").Text = "0212 000 00 00";
             K<TextBox>("textBoxEkAciklama").Text = "Veresiye ayda bir";
             Cevapla(DialogResult.OK);
             K<Button>("buttonMusteriDuzenleKaydet").PerformClick();
             HataYok();
-            DaMusteri kayitli = new DaMusteri().HepsiniGetir(ali, null, null, null, "ID").Single();
+            DaMusteri kayitli = new DaMusteri().HepsiniGetir(veli, null, null, null, "ID").Single();
             Assert.Equal("0212 000 00 00", kayitli.Telefon);
             Assert.Equal("Veresiye ayda bir", kayitli.EkAciklama);
-            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Ali Can) güncelledi."));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Veli Tan) güncelledi."));
 
-            Cevapla(DialogResult.Yes);
+            // The screen is activated again as the message box closes, before the deletion goes on.
+            Acilinca<Form>(kutu => { kutu.DialogResult = DialogResult.Yes; Olay(Ekran, "OnActivated", EventArgs.Empty); });
             K<Button>("buttonMusteriDuzenlesil").PerformClick();
             HataYok();
-            Assert.Empty(new DaMusteri().HepsiniGetir(ali, null, null, null, "ID"));
-            Assert.Empty(new DaMusteriHesap().HepsiniGetir(null, ali, "ID"));
-            Assert.Single(new DaMusteriHesap().HepsiniGetir(null, veli, "ID"));
-            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Ali Can) sildi."));
+            Assert.Empty(new DaMusteri().HepsiniGetir(veli, null, null, null, "ID"));
+            Assert.Empty(new DaMusteriHesap().HepsiniGetir(null, veli, "ID"));
+            Assert.Single(new DaMusteriHesap().HepsiniGetir(null, ali, "ID"));
+            Assert.True(LogVar(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (Veli Tan) sildi."));
         }
 
         [Fact]
@@ -213,7 +217,15 @@ namespace Esnaf.Tests
             Ac();
 
             SatiriCiftTikla(0);
-            Assert.True(K<Panel>("panelMusteriHesapGuncelle").Visible);
+            var panel = K<Panel>("panelMusteriHesapGuncelle");
+            Assert.True(panel.Visible);
+            // Pressing the mouse on the panel leaves it in place; moving the mouse drags it along.
+            Point yer = panel.Location;
+            Olay(panel, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(yer, panel.Location);
+            Olay(panel, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 15, 25, 0));
+            Olay(panel, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 15, 25, 0));
+            Assert.Equal(new Point(yer.X + 10, yer.Y + 20), panel.Location);
             Assert.Equal("Çay", K<ComboBox>("comboBoxMusteriHesapDuzenleAciklama").Text);
             Yaz(K<TextBox>("textBoxMusteriHesapDuzenleAdet"), "3");
             Assert.Equal("15,00", K<TextBox>("textBoxMusteriHesapDuzenleBorc").Text);
@@ -247,9 +259,10 @@ namespace Esnaf.Tests
             HesapEkle(ali, "Kahve", 3, 20, 60, 10, new DateTime(2026, 5, 3));
             Ac();
 
-            // Rows: Kahve, Çay, Çivi. Çivi is deleted; Kahve is marked paid.
+            // Rows: Kahve, Çay, Çivi. Çivi is deleted; Kahve is marked paid. The screen is activated
+            // again as the message box closes, and the ticks stay.
             Hesaplar.Rows[2].Cells["Seç"].Value = true;
-            Cevapla(DialogResult.Yes);
+            Acilinca<Form>(kutu => { kutu.DialogResult = DialogResult.Yes; Olay(Ekran, "OnActivated", EventArgs.Empty); });
             K<Button>("buttonSecilileriSil").PerformClick();
             HataYok();
             Assert.Equal(new[] { "Kahve", "Çay" }, new DaMusteriHesap().HepsiniGetir(null, ali, "ID DESC").Select(h => h.Aciklama));
