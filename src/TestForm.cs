@@ -23,12 +23,12 @@ namespace Esnaf
             // result throws here, before anything is drawn.
             DaMusteri m = new DaMusteri().HepsiniGetir(93,null,null,null,"ID")[0];
 
-            Font font = new Font("Arial", 15,FontStyle.Regular);
-            Font defaultFont = new Font("Arial", 8, FontStyle.Regular);
-            Font bouldFont = new Font("Arial", 8, FontStyle.Bold);
-            SolidBrush aSolidBrush = new SolidBrush(Color.White);
-            SolidBrush defaultSolidBrush = new SolidBrush(Color.Black);
-            Pen aPen = new Pen(Color.Black);
+            using Font font = new Font("Arial", 15,FontStyle.Regular);
+            using Font defaultFont = new Font("Arial", 8, FontStyle.Regular);
+            using Font bouldFont = new Font("Arial", 8, FontStyle.Bold);
+            using SolidBrush aSolidBrush = new SolidBrush(Color.White);
+            using SolidBrush defaultSolidBrush = new SolidBrush(Color.Black);
+            using Pen aPen = new Pen(Color.Black);
 
             int xGenislik = 750;
             int yYukseklik = 30;
@@ -80,18 +80,14 @@ namespace Esnaf
             // linesPerPage is computed from the margin height but the loop never reads it; the
             // page break comes from the count of 50 instead.
             float linesPerPage = e.MarginBounds.Height / defaultFont.GetHeight();
-            // Every account entry is loaded with no customer filter, so the rows are not limited
-            // to the customer in the header.
-            List<DaMusteriHesap> hr = new DaMusteriHesap().HepsiniGetir(null, null, "ID");
+            // Only the entries of the customer in the header are listed.
+            List<DaMusteriHesap> hr = new DaMusteriHesap().HepsiniGetir(null, m.ID, "ID");
             // KayitSayisi is a form field, so it survives between PrintPage calls and marks where
-            // the next page resumes. It is never reset here, so a second print of the same form
-            // starts past the end.
-            while (KayitSayisi < hr.Count)
+            // the next page resumes; it goes back to zero after the last page.
+            if (KayitSayisi < hr.Count)
             {
-                // The foreach always starts from the first entry of hr, not from KayitSayisi, so
-                // each new page draws the list again from the top while KayitSayisi keeps
-                // counting.
-                foreach (var item in hr)
+                // Each page starts from the first entry not yet printed.
+                foreach (var item in hr.Skip(KayitSayisi))
                 {
                     // Borc and Odeme collect running totals but are never drawn.
                     Borc += item.Borc;
@@ -106,12 +102,12 @@ namespace Esnaf
                     e.Graphics.DrawString(item.Aciklama, defaultFont, defaultSolidBrush, startX + 150, yPos);
                     e.Graphics.DrawString(item.Adet.ToString() +" Adet", defaultFont, defaultSolidBrush, startX + 470, yPos);
                     e.Graphics.DrawString(Public.ParaFormatla(item.BirimFiyat) + " TL", defaultFont, defaultSolidBrush, startX + 520, yPos);
-                    e.Graphics.DrawString(Public.ParaFormatla(item.BirimFiyat) + " TL", defaultFont, defaultSolidBrush, startX + 520, yPos);
+                    e.Graphics.DrawString(Public.ParaFormatla(item.Borc) + " TL", defaultFont, defaultSolidBrush, startX + 590, yPos);
+                    e.Graphics.DrawString(Public.ParaFormatla(item.Odeme) + " TL", defaultFont, defaultSolidBrush, startX + 660, yPos);
                     count++;
                     KayitSayisi++;
-                    // After 50 rows on one page, count goes back to zero and the inner loop stops;
-                    // the outer while then runs it again on the same Graphics until KayitSayisi
-                    // reaches hr.Count.
+                    // After 50 rows on one page the loop stops, and the next page goes on from
+                    // KayitSayisi.
                     if (count == 50)
                     {
                         count = 0;
@@ -129,6 +125,7 @@ namespace Esnaf
             {
                 e.HasMorePages = false;
                 count = 0;
+                KayitSayisi = 0;
             }
         }
         /// <summary>
