@@ -404,7 +404,7 @@ namespace Esnaf
             MusteriYonetim_Load(null,null);
             foreach (DataGridViewRow Satir in dataGridViewFiltreleMusteri.Rows)
             {
-                if (Equals(Satir.Cells[0].Value, SeciliID))
+                if (Equals(Satir.Cells[0].Value, SeciliID) && !Satir.Selected)
                 {
                     dataGridViewFiltreleMusteri.CurrentCell = Satir.Cells[2];
                     dataGridViewFiltreleMusteri_Click(null, null);
