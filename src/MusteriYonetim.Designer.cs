@@ -29,7 +29,7 @@ namespace Esnaf
             this.groupBoxMusteriBilgisi = new System.Windows.Forms.GroupBox();
             this.panelMusteriHesapGuncelle = new System.Windows.Forms.Panel();
             this.textBoxMusteriHesapDuzenleTarih = new System.Windows.Forms.TextBox();
-            this.labelMusteriHesapDuzenleFirmaID = new System.Windows.Forms.Label();
+            this.labelMusteriHesapDuzenleMusteriID = new System.Windows.Forms.Label();
             this.buttonMusteriHesapDuzenleSil = new System.Windows.Forms.Button();
             this.labelMusteriHesapDuzenleID = new System.Windows.Forms.Label();
             this.buttonIptal = new System.Windows.Forms.Button();
@@ -272,7 +272,7 @@ namespace Esnaf
             // 
             this.panelMusteriHesapGuncelle.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panelMusteriHesapGuncelle.Controls.Add(this.textBoxMusteriHesapDuzenleTarih);
-            this.panelMusteriHesapGuncelle.Controls.Add(this.labelMusteriHesapDuzenleFirmaID);
+            this.panelMusteriHesapGuncelle.Controls.Add(this.labelMusteriHesapDuzenleMusteriID);
             this.panelMusteriHesapGuncelle.Controls.Add(this.buttonMusteriHesapDuzenleSil);
             this.panelMusteriHesapGuncelle.Controls.Add(this.labelMusteriHesapDuzenleID);
             this.panelMusteriHesapGuncelle.Controls.Add(this.buttonIptal);
@@ -299,8 +299,8 @@ namespace Esnaf
             this.panelMusteriHesapGuncelle.Size = new System.Drawing.Size(320, 285);
             this.panelMusteriHesapGuncelle.TabIndex = 10;
             this.panelMusteriHesapGuncelle.Visible = false;
-            this.panelMusteriHesapGuncelle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelFirmaHesapGuncelle_MouseDown);
-            this.panelMusteriHesapGuncelle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panelFirmaHesapGuncelle_MouseMove);
+            this.panelMusteriHesapGuncelle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelMusteriHesapGuncelle_MouseDown);
+            this.panelMusteriHesapGuncelle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panelMusteriHesapGuncelle_MouseMove);
             this.panelMusteriHesapGuncelle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelMusteriHesapGuncelle_MouseUp);
             // 
             // textBoxMusteriHesapDuzenleTarih
@@ -311,15 +311,15 @@ namespace Esnaf
             this.textBoxMusteriHesapDuzenleTarih.Size = new System.Drawing.Size(199, 23);
             this.textBoxMusteriHesapDuzenleTarih.TabIndex = 31;
             // 
-            // labelMusteriHesapDuzenleFirmaID
+            // labelMusteriHesapDuzenleMusteriID
             // 
-            this.labelMusteriHesapDuzenleFirmaID.AutoSize = true;
-            this.labelMusteriHesapDuzenleFirmaID.Location = new System.Drawing.Point(268, 157);
-            this.labelMusteriHesapDuzenleFirmaID.Name = "labelMusteriHesapDuzenleFirmaID";
-            this.labelMusteriHesapDuzenleFirmaID.Size = new System.Drawing.Size(35, 15);
-            this.labelMusteriHesapDuzenleFirmaID.TabIndex = 29;
-            this.labelMusteriHesapDuzenleFirmaID.Text = "Tarih";
-            this.labelMusteriHesapDuzenleFirmaID.Visible = false;
+            this.labelMusteriHesapDuzenleMusteriID.AutoSize = true;
+            this.labelMusteriHesapDuzenleMusteriID.Location = new System.Drawing.Point(268, 157);
+            this.labelMusteriHesapDuzenleMusteriID.Name = "labelMusteriHesapDuzenleMusteriID";
+            this.labelMusteriHesapDuzenleMusteriID.Size = new System.Drawing.Size(35, 15);
+            this.labelMusteriHesapDuzenleMusteriID.TabIndex = 29;
+            this.labelMusteriHesapDuzenleMusteriID.Text = "Tarih";
+            this.labelMusteriHesapDuzenleMusteriID.Visible = false;
             // 
             // buttonMusteriHesapDuzenleSil
             // 
@@ -1540,7 +1540,7 @@ namespace Esnaf
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBoxMusteriBilgisi;
         private System.Windows.Forms.Panel panelMusteriHesapGuncelle;
-        private System.Windows.Forms.Label labelMusteriHesapDuzenleFirmaID;
+        private System.Windows.Forms.Label labelMusteriHesapDuzenleMusteriID;
         private System.Windows.Forms.Button buttonMusteriHesapDuzenleSil;
         private System.Windows.Forms.Label labelMusteriHesapDuzenleID;
         private System.Windows.Forms.Button buttonIptal;

@@ -349,7 +349,7 @@ namespace Esnaf
             if (Sonuc==DialogResult.Yes)
             {
 		        new DataAccess.DaMusteri().Sil(Convert.ToInt32(dataGridViewFiltreleMusteri.SelectedRows[0].Cells[0].Value));
-		        new DataAccess.DaMusteriHesap().SilFirmaID(Convert.ToInt32(dataGridViewFiltreleMusteri.SelectedRows[0].Cells[0].Value));
+		        new DataAccess.DaMusteriHesap().SilMusteriID(Convert.ToInt32(dataGridViewFiltreleMusteri.SelectedRows[0].Cells[0].Value));
 		        MusteriGetir(textBoxFiltreleFirmaAdi.Text);
 		        Public.LogKaydet(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (" + textBoxBilgiAdi.Text + ") sildi.", "Log");
 		        // After deletion the next selected customer, if any, is opened so the detail
@@ -428,31 +428,31 @@ namespace Esnaf
                 // panel.
                 labelMusteriHesapDuzenleID.Text = dataGridViewMusteriHesap.SelectedRows[0].Cells[0].Value?.ToString() ?? "";
 		      
-                Esnaf.DataAccess.DaMusteriHesap MT=new DataAccess.DaMusteriHesap().HepsiniGetir(Convert.ToInt32( labelMusteriHesapDuzenleID.Text), null, "ID")[0];
-                if (MT.TaksitliVarmi)
+                Esnaf.DataAccess.DaMusteriHesap HesapT=new DataAccess.DaMusteriHesap().HepsiniGetir(Convert.ToInt32( labelMusteriHesapDuzenleID.Text), null, "ID")[0];
+                if (HesapT.TaksitliVarmi)
                 {
                     MusteriHesapTaksitlendir Mt = new MusteriHesapTaksitlendir();
-                    Mt.MusteriHesap = MT;
+                    Mt.MusteriHesap = HesapT;
                     Mt.ShowDialog();
                 }
                 else
                 {
                     panelMusteriHesapGuncelle.Visible = true;
-                    textBoxMusteriHesapDuzenleTarih.Text = MT.Tarih.ToString();
+                    textBoxMusteriHesapDuzenleTarih.Text = HesapT.Tarih.ToString();
                     comboBoxMusteriHesapDuzenleAciklama.DataSource = StokList;
                     comboBoxMusteriHesapDuzenleAciklama.DisplayMember = "Adi";
-                    comboBoxMusteriHesapDuzenleAciklama.Text = MT.Aciklama;
-                    textBoxMusteriHesapDuzenleAdet.Text = MT.Adet.ToString();
-                    textBoxMusteriHesapDuzenleBirimFiyat.Text = Public.ParaFormatla(MT.BirimFiyat);
-                    textBoxMusteriHesapDuzenleBorc.Text = Public.ParaFormatla(MT.Borc);
-                    textBoxMusteriHesapDuzenleOdeme.Text = Public.ParaFormatla(MT.Odeme);
+                    comboBoxMusteriHesapDuzenleAciklama.Text = HesapT.Aciklama;
+                    textBoxMusteriHesapDuzenleAdet.Text = HesapT.Adet.ToString();
+                    textBoxMusteriHesapDuzenleBirimFiyat.Text = Public.ParaFormatla(HesapT.BirimFiyat);
+                    textBoxMusteriHesapDuzenleBorc.Text = Public.ParaFormatla(HesapT.Borc);
+                    textBoxMusteriHesapDuzenleOdeme.Text = Public.ParaFormatla(HesapT.Odeme);
 
                     textBoxMusteriHesapDuzenleOdeme.Focus();
                     textBoxMusteriHesapDuzenleOdeme.SelectAll();
 
                     // The owner's ID is kept so the right ledger can be reloaded after a delete.
-                    labelMusteriHesapDuzenleFirmaID.Text = MT.MusteriID.ToString();
-                    textBoxMusteriHesapDuzenleSiparisNot.Text = MT.NotAciklama;
+                    labelMusteriHesapDuzenleMusteriID.Text = HesapT.MusteriID.ToString();
+                    textBoxMusteriHesapDuzenleSiparisNot.Text = HesapT.NotAciklama;
                 }
 
 
@@ -515,7 +515,7 @@ namespace Esnaf
                 }
 
 		        new DataAccess.DaMusteriHesap().Sil(Convert.ToInt32(labelMusteriHesapDuzenleID.Text));
-		       MusteriHesapGetir(Convert.ToInt32(labelMusteriHesapDuzenleFirmaID.Text));
+		       MusteriHesapGetir(Convert.ToInt32(labelMusteriHesapDuzenleMusteriID.Text));
 		       panelMusteriHesapGuncelle.Visible=false ;
 		        Public.LogKaydet(Public.AktifKullanici.KullaniciAdi + " Kullanıcısı müşteri (" + comboBoxMusteriHesapDuzenleAciklama.Text + ") hesap kaydını sildi.", "Log");
 	        }
@@ -556,7 +556,7 @@ namespace Esnaf
         /// While the mouse button is held, the panel follows the cursor, keeping the grab point
         /// under it: new left = cursor x in parent − click x.
         /// </summary>
-        private void panelFirmaHesapGuncelle_MouseMove(object sender, MouseEventArgs e)
+        private void panelMusteriHesapGuncelle_MouseMove(object sender, MouseEventArgs e)
         {
             if (PanelClicked == true)
             {
@@ -997,7 +997,7 @@ namespace Esnaf
                 // ticked.
                 string Sec=item.Cells["Seç"].Value==null ? "" : item.Cells["Seç"].Value.ToString();
                 string ID=item.Cells["ID"].Value==null ? "" : item.Cells["ID"].Value.ToString();
-                string FirmaAdi=item.Cells["Adı"].Value==null ? "" : item.Cells["Adı"].Value.ToString();
+                string MusteriAdi=item.Cells["Adı"].Value==null ? "" : item.Cells["Adı"].Value.ToString();
                 if (Sec=="True")
                 {
                     foreach (DataAccess.DaMusteriHesap item2 in new DataAccess.DaMusteriHesap().HepsiniGetir(null,Convert.ToInt32(ID),"ID"))
@@ -1011,7 +1011,7 @@ namespace Esnaf
 			        Ekle.Borc = BorcToplamTopluListe;
 			        Ekle.Odeme = OdemeToplamTopluListe;
                     Ekle.Iskonto = IskontoToplamTopluListe;
-                    Ekle.Aciklama = FirmaAdi;
+                    Ekle.Aciklama = MusteriAdi;
 			        SeciliList.Add(Ekle);
 			        BorcToplamTopluListe = 0;
 			        OdemeToplamTopluListe = 0;
@@ -1048,7 +1048,7 @@ namespace Esnaf
             pd.Print();
         }
 
-        private void panelFirmaHesapGuncelle_MouseDown(object sender, MouseEventArgs e)
+        private void panelMusteriHesapGuncelle_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button== MouseButtons.Left)
 	        {

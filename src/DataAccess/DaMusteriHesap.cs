@@ -244,7 +244,7 @@ namespace Esnaf.DataAccess
         /// Removes every account row of one customer. Instalment rows in Taksit are not touched
         /// here.
         /// </summary>
-        public void SilFirmaID(int? MusteriID)
+        public void SilMusteriID(int? MusteriID)
         {
             OleDbConnection con = Yardimci.BaglantiAc(Settings.VeritabaniMusteri);
             try
