@@ -610,15 +610,12 @@ namespace Esnaf
 	        using Font fntTHSM = new Font("Arial", 8f, FontStyle.Bold);
 	        using Pen p = new Pen(Color.DarkGray);
 	        int h = fnt.Height;
-	        int cnt = 0;
 	        int Irtifa = 0;
-	        // Here Y is used as the width of the dark title bar (750 units), not as a vertical
-	        // position.
-	        int Y = 750;
+	        int Genislik = 750;
 	        int Ytop = 30;
 	        int X = 40;
 
-            e.Graphics.FillRectangle(Brushes.DimGray, new Rectangle(X, Ytop, Y, 30));
+            e.Graphics.FillRectangle(Brushes.DimGray, new Rectangle(X, Ytop, Genislik, 30));
             e.Graphics.DrawString("MÜŞTERİ HESAP HAREKETLERİ", fnt0, Brushes.White, X + 220, Ytop + 3);
             e.Graphics.DrawString("Ad Soyad    : " + textBoxBilgiAdi.Text, fnt2, Brushes.Black, X, Ytop + 35);
             e.Graphics.DrawString("Müşteri Kod : " + textBoxBilgiKodu.Text, fnt2, Brushes.Black, X + 350, Ytop + 35);
@@ -686,8 +683,8 @@ namespace Esnaf
 
 
 	        }
-	        // cnt is never increased, so every page starts its rows one line below the margin top.
-	        Irtifa += cnt + 1;
+	        // Every page starts its rows one line below the margin top.
+	        Irtifa += 1;
 	        // Row cells use fixed offsets from this X instead of the header's running X.
 	        X = e.MarginBounds.Left - 60;
             string data="";
@@ -699,7 +696,7 @@ namespace Esnaf
                     {
                         // Each row sits h + 5 units below the previous one, counted from the
                         // page's top margin.
-                        Ytop = Irtifa * ((int)h + 5) + e.MarginBounds.Top;
+                        Ytop = Irtifa * (h + 5) + e.MarginBounds.Top;
                         if (dataGridViewMusteriHesap.Columns[j].HeaderText == "Tarih")
                         {
 
@@ -1023,25 +1020,25 @@ namespace Esnaf
 
             pd.PrintPage += (sender1, d) =>
             {
-                int Y2 = 40;
+                int Y = 40;
 
-                d.Graphics.DrawString(Ayar.Adi, new Font("Arial", 15), new SolidBrush(Color.Black), new RectangleF(30, Y2-10, 500, 0));
-                d.Graphics.DrawString("www.tradeledger.example", new Font("Arial", 15), new SolidBrush(Color.Black), new RectangleF(300, Y2-10, 500, 0));
+                d.Graphics.DrawString(Ayar.Adi, new Font("Arial", 15), new SolidBrush(Color.Black), new RectangleF(30, Y-10, 500, 0));
+                d.Graphics.DrawString("www.tradeledger.example", new Font("Arial", 15), new SolidBrush(Color.Black), new RectangleF(300, Y-10, 500, 0));
 
-                int Irtifa3 = 0;
+                int SiraNo = 0;
                 foreach (DataAccess.DaMusteriHesap item in SeciliList)
                 {
-                    Irtifa3++;
+                    SiraNo++;
 
-                    Y2 += 20;
+                    Y += 20;
                     Pen penBlack = new Pen(Color.Black, 1);
-                    d.Graphics.DrawRectangle(penBlack, 10, Y2, 15, 15);
+                    d.Graphics.DrawRectangle(penBlack, 10, Y, 15, 15);
 
                     // The printed balance is the on-screen one; the discount is already inside
                     // the debt: debt 100, paid 30 prints 70.
-                    d.Graphics.DrawString(Irtifa3.ToString() + "." + item.Aciklama + "      ------------>    " + Public.ParaFormatla(item.Borc - item.Odeme) + " TL", new Font("Arial", 10), new SolidBrush(Color.Black), new RectangleF(30, Y2, 500, 0));
-                    Y2 += 5;
-                    d.Graphics.DrawString("_________________________________________________________________________", new Font("Arial", 7), new SolidBrush(Color.Black), new RectangleF(30, Y2, 500, 0));            
+                    d.Graphics.DrawString(SiraNo.ToString() + "." + item.Aciklama + "      ------------>    " + Public.ParaFormatla(item.Borc - item.Odeme) + " TL", new Font("Arial", 10), new SolidBrush(Color.Black), new RectangleF(30, Y, 500, 0));
+                    Y += 5;
+                    d.Graphics.DrawString("_________________________________________________________________________", new Font("Arial", 7), new SolidBrush(Color.Black), new RectangleF(30, Y, 500, 0));            
                 }
             };
 

@@ -25,7 +25,7 @@ namespace Esnaf
 
             using Font font = new Font("Arial", 15,FontStyle.Regular);
             using Font defaultFont = new Font("Arial", 8, FontStyle.Regular);
-            using Font bouldFont = new Font("Arial", 8, FontStyle.Bold);
+            using Font boldFont = new Font("Arial", 8, FontStyle.Bold);
             using SolidBrush aSolidBrush = new SolidBrush(Color.White);
             using SolidBrush defaultSolidBrush = new SolidBrush(Color.Black);
             using Pen aPen = new Pen(Color.Black);
@@ -49,25 +49,25 @@ namespace Esnaf
             e.Graphics.DrawString("Tarih        : " + DateTime.Now.ToShortDateString(), defaultFont, defaultSolidBrush, startX + 630, yYukseklik + 35);
             e.Graphics.DrawString("Saat                  : " + DateTime.Now.ToShortTimeString(), defaultFont, defaultSolidBrush, startX + 630, yYukseklik + 55);
 
-            e.Graphics.DrawString("Tarih", bouldFont, defaultSolidBrush, startX, yYukseklik + 100);
+            e.Graphics.DrawString("Tarih", boldFont, defaultSolidBrush, startX, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX, yYukseklik + 115, 115, yYukseklik + 115);
 
-            e.Graphics.DrawString("Saat", bouldFont, defaultSolidBrush, startX + 90, yYukseklik + 100);
+            e.Graphics.DrawString("Saat", boldFont, defaultSolidBrush, startX + 90, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 90, yYukseklik + 115, 180, yYukseklik + 115);
 
-            e.Graphics.DrawString("Açıklama", bouldFont, defaultSolidBrush, startX + 150, yYukseklik + 100);
+            e.Graphics.DrawString("Açıklama", boldFont, defaultSolidBrush, startX + 150, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 150, yYukseklik + 115, 500, yYukseklik + 115);
 
-            e.Graphics.DrawString("Adet", bouldFont, defaultSolidBrush, startX + 470, yYukseklik + 100);
+            e.Graphics.DrawString("Adet", boldFont, defaultSolidBrush, startX + 470, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 470, yYukseklik + 115, 550, yYukseklik + 115);
 
-            e.Graphics.DrawString("Fiyat", bouldFont, defaultSolidBrush, startX + 520, yYukseklik + 100);
+            e.Graphics.DrawString("Fiyat", boldFont, defaultSolidBrush, startX + 520, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 520, yYukseklik + 115, 620, yYukseklik + 115);
 
-            e.Graphics.DrawString("Borç", bouldFont, defaultSolidBrush, startX + 590, yYukseklik + 100);
+            e.Graphics.DrawString("Borç", boldFont, defaultSolidBrush, startX + 590, yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 590, yYukseklik + 115, 690, yYukseklik + 115);
 
-            e.Graphics.DrawString("Ödeme", bouldFont, defaultSolidBrush,startX + 660,yYukseklik + 100);
+            e.Graphics.DrawString("Ödeme", boldFont, defaultSolidBrush,startX + 660,yYukseklik + 100);
             e.Graphics.DrawLine(aPen, startX + 660, yYukseklik + 115, 785, yYukseklik + 115);
 
             // From here yYukseklik marks the header underline, and each row adds 5 more before its
@@ -77,9 +77,6 @@ namespace Esnaf
             double Odeme= 0;
             float yPos = 0;
             int count = 0;
-            // linesPerPage is computed from the margin height but the loop never reads it; the
-            // page break comes from the count of 50 instead.
-            float linesPerPage = e.MarginBounds.Height / defaultFont.GetHeight();
             // Only the entries of the customer in the header are listed.
             List<DaMusteriHesap> hr = new DaMusteriHesap().HepsiniGetir(null, m.ID, "ID");
             // KayitSayisi is a form field, so it survives between PrintPage calls and marks where
