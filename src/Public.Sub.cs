@@ -289,7 +289,7 @@ namespace Esnaf
             string TarihDondur = DateTime.Now.ToString("dd.MM.yyy HH:mm:ss");
             if (Tarih != null)
             {
-                TarihDondur = Convert.ToDateTime(Tarih).ToString("dd.MM.yyy HH:mm:ss");
+                TarihDondur = Tarih.Value.ToString("dd.MM.yyy HH:mm:ss");
             }
             
             return TarihDondur;
@@ -319,7 +319,7 @@ namespace Esnaf
         public static string ParaFormatla(double Para)
         {
 
-            return string.Format("{0:N}", Para).ToString();
+            return string.Format("{0:N}", Para);
         }
 
         public static void ToCsV(DataGridView dGV, string filename)
@@ -330,7 +330,7 @@ namespace Esnaf
             string sHeaders = "";
 
             for (int j = 1; j < dGV.Columns.Count; j++)
-                sHeaders = sHeaders.ToString() + Convert.ToString(dGV.Columns[j].HeaderText) + "\t";
+                sHeaders = sHeaders + dGV.Columns[j].HeaderText + "\t";
 
             stOutput += sHeaders + "\r\n";
 
@@ -339,11 +339,11 @@ namespace Esnaf
             {
                 string stLine = "";
                 for (int j = 1; j < dGV.Rows[i].Cells.Count; j++)
-                    stLine = stLine.ToString() + Convert.ToString(dGV.Rows[i].Cells[j].Value) + "\t";
+                    stLine = stLine + Convert.ToString(dGV.Rows[i].Cells[j].Value) + "\t";
                 stOutput += stLine + "\r\n";
             }
-            Encoding utf16 = Encoding.GetEncoding(1254);
-            byte[] output = utf16.GetBytes(stOutput);
+            Encoding windows1254 = Encoding.GetEncoding(1254);
+            byte[] output = windows1254.GetBytes(stOutput);
             FileStream fs = new FileStream(filename, FileMode.Create);
             BinaryWriter bw = new BinaryWriter(fs);
             bw.Write(output, 0, output.Length); //write the encoded file

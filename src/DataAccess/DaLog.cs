@@ -70,11 +70,11 @@ VALUES
             if (!String.IsNullOrEmpty(Kullanici)){ Sql += " AND Kullanici =@Kullanici"; }
             if (Tarih1 != null && Tarih2 != null)
             {
-                string Tarih1s = Convert.ToDateTime(Tarih1).ToString("MM/dd/yyyy");
+                string Tarih1s = Tarih1.Value.ToString("MM/dd/yyyy");
                 // The end day is taken whole: rows before the midnight that follows it.
-                string Tarih2s = Convert.ToDateTime(Tarih2).AddDays(1).ToString("MM/dd/yyyy");
+                string Tarih2s = Tarih2.Value.AddDays(1).ToString("MM/dd/yyyy");
 
-                Sql += " AND Tarih >= #" + Tarih1s.ToString().Substring(0, 10).Replace('.', '/') + "# AND Tarih < #" + Tarih2s.ToString().Substring(0, 10).Replace('.', '/') + "#";
+                Sql += " AND Tarih >= #" + Tarih1s.Substring(0, 10).Replace('.', '/') + "# AND Tarih < #" + Tarih2s.Substring(0, 10).Replace('.', '/') + "#";
             }
 
             // Sıralama formatlanır.
