@@ -28,22 +28,22 @@ namespace Esnaf.DataAccess
   
             // Ensures the table exists first, so a missing table yields its ID column instead of
             // an empty list.
-            TableCount(Table);
+            CreateTableIfMissing(Table);
 
             OleDbConnection con= Yardimci.BaglantiAc(Settings.VeritabaniSistem);
-            List<DbAlanOlustur> dbx = new List<DbAlanOlustur>();
+            List<DbAlanOlustur> fields = new List<DbAlanOlustur>();
            // The restriction array is catalog, schema, table and column; only the table name is
            // fixed, so all of its columns come back.
-           DataTable shemaTable=con.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new object[]{ null, null, Table, null });
-            foreach (DataRow dr in shemaTable.Rows)
+           DataTable schemaTable=con.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new object[]{ null, null, Table, null });
+            foreach (DataRow dr in schemaTable.Rows)
             {
-                DbAlanOlustur dbk = new DbAlanOlustur(); 
-                dbk.Field = dr["COLUMN_NAME"].ToString();
+                DbAlanOlustur field = new DbAlanOlustur(); 
+                field.Field = dr["COLUMN_NAME"].ToString();
          
-                dbx.Add(dbk);
+                fields.Add(field);
             }
             con.Close();
-            return dbx;
+            return fields;
         }
 
 
@@ -89,9 +89,9 @@ namespace Esnaf.DataAccess
         }
 
           // Bu metot tablo adına göre tablonun varlığını kontrol eder, yoksa oluşturur
-        public static void TableCount(string TableName)
+        public static void CreateTableIfMissing(string TableName)
         {
-             if (getTables(TableName) == false)
+             if (TableExists(TableName) == false)
             {
                 string cmd;
                 // The new table has only an auto-increment ID; other columns are added afterwards
@@ -107,12 +107,11 @@ namespace Esnaf.DataAccess
         }
 
       //bu metot tablo adına göre tablonun varlığını geri döner
-        public static bool getTables(string tableName)
+        public static bool TableExists(string tableName)
         {
             bool isAdded = false;
             OleDbConnection con= Yardimci.BaglantiAc(Settings.VeritabaniSistem);
-            DataTable data = new DataTable();
-            data = con.GetSchema("Tables");
+            DataTable data = con.GetSchema("Tables");
             con.Close();
              
             // tables name are found always in the row item at index 2 of the array
